@@ -10,7 +10,7 @@ namespace PrileRa
             IServiceCollection services = new ServiceCollection();
             // Building from an empty collection confirms container setup works; the provider
             // resolves nothing registered.
-            ServiceProvider s = services.BuildServiceProvider();
+            ServiceProvider serviceProvider = services.BuildServiceProvider();
             Console.WriteLine("Hello, World!");
         }
     }
